@@ -1,0 +1,1 @@
+namespace UnityEngine.UI { } // Stands in for Unity's UI namespace.
