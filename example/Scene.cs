@@ -13,16 +13,15 @@ var wallObject = Make("wall", 8, 0);
 var goal = Make("goal", 10, 0);
 var winText = Make("WinText", 0, 9);
 winText.SetActive(false);
-GameObject[] objects = { player, box, jewel, gate, wallObject, goal, winText };
+GameObject[] objects = { player, box, jewel, gate, wallObject, goal, winText, Make("box", -1.5f, 0) };
 MonoBehaviour[] scripts =
 {
     new MOVE { gameObject = player },
     new TAKE { gameObject = player },
-    new wall { gameObject = gate, wall123 = wallObject },
+    new WALL { gameObject = gate, wall123 = wallObject },
     new WIN { gameObject = goal, WinText = winText },
 };
 
-// Reaches private handlers, as Unity does.
 void Send(GameObject to, string message, params object[] args)
 {
     foreach (var s in scripts.Where(s => s.gameObject == to))
@@ -32,6 +31,8 @@ void Send(GameObject to, string message, params object[] args)
 }
 
 HashSet<(GameObject, GameObject)> touching = new();
+// Reused, as Unity does by default.
+Collision2D collision = new();
 for (int c; (c = Console.Read()) >= 0;)
 {
     // R, L, U: the arrows; a space: Space; Z: Z; anything else: no key.
@@ -40,15 +41,17 @@ for (int c; (c = Console.Read()) >= 0;)
     shown.ForEach(o => Send(o, "Update"));
     var now = (from a in shown from b in shown let d = a.transform.position - b.transform.position
                where a != b && Math.Abs(d.x) < 1.01 && Math.Abs(d.y) < 1.01 select (a, b)).ToHashSet();
-    // Each script handles one kind only, so both go to every pair: no trigger flag.
+    // Both go to every pair: each script handles one kind only.
     foreach (var (a, b) in now.Except(touching))
     {
-        Send(a, "OnCollisionEnter2D", new Collision2D { gameObject = b });
+        collision.gameObject = b;
+        Send(a, "OnCollisionEnter2D", collision);
         Send(a, "OnTriggerEnter2D", new Collider2D { gameObject = b });
     }
     foreach (var (a, b) in touching.Except(now))
     {
-        Send(a, "OnCollisionExit2D", new Collision2D { gameObject = b });
+        collision.gameObject = b;
+        Send(a, "OnCollisionExit2D", collision);
     }
     touching = now;
     if (c is '\n' or '\r')

@@ -4,7 +4,7 @@ public class TAKE : MonoBehaviour
 {
     public bool Taking = false;
     bool canTake = false;
-    Collision2D target;
+    GameObject target;
     void Start()
     {
         
@@ -40,10 +40,10 @@ public class TAKE : MonoBehaviour
 
     private void OnCollisionEnter2D(Collision2D col2)
     {
-        if(col2.gameObject.tag=="box")
+        if(col2.gameObject.tag=="box"&&Taking==false)
         {
             canTake = true;
-            target = col2;
+            target = col2.gameObject;
         }
     }
     public void OnCollisionExit2D(Collision2D col2)

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class wall : MonoBehaviour
+public class WALL : MonoBehaviour
 {
 
     public GameObject wall123;
