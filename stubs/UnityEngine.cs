@@ -38,7 +38,6 @@ public class GameObject
 public class Component
 {
     public GameObject gameObject;
-    public Transform transform => gameObject.transform;
     public string tag => gameObject.tag;
 }
 
