@@ -22,6 +22,7 @@ MonoBehaviour[] scripts =
     new WIN { gameObject = goal, WinText = winText },
 };
 
+// Reaches private handlers, as Unity does.
 void Send(GameObject to, string message, params object[] args)
 {
     foreach (var s in scripts.Where(s => s.gameObject == to))
